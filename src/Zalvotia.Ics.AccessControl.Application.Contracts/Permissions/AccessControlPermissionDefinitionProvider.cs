@@ -35,11 +35,11 @@ namespace Zalvotia.Ics.AccessControl.Permissions
             accessArea.AddChild(AccessControlPermissions.AccessControlArea.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
             accessArea.AddChild(AccessControlPermissions.AccessControlArea.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
             // 门禁－识别设备
-            var accessClint = group.AddPermission(AccessControlPermissions.AccessControlClient.Default
+            var accessClient = group.AddPermission(AccessControlPermissions.AccessControlClient.Default
                 , L("Permission:AccessControlClient"), multiTenancySide: MultiTenancySides.Both);
-            accessClint.AddChild(AccessControlPermissions.AccessControlClient.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
-            accessClint.AddChild(AccessControlPermissions.AccessControlClient.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
-            accessClint.AddChild(AccessControlPermissions.AccessControlClient.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
+            accessClient.AddChild(AccessControlPermissions.AccessControlClient.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
+            accessClient.AddChild(AccessControlPermissions.AccessControlClient.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
+            accessClient.AddChild(AccessControlPermissions.AccessControlClient.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
             // 门禁－区域人员
             var accessAreaEmployee = group.AddPermission(AccessControlPermissions.AccessControlAreaEmployee.Default
                 , L("Permission:AccessControlAreaEmployee"), multiTenancySide: MultiTenancySides.Both);
@@ -47,11 +47,11 @@ namespace Zalvotia.Ics.AccessControl.Permissions
             accessAreaEmployee.AddChild(AccessControlPermissions.AccessControlAreaEmployee.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
             accessAreaEmployee.AddChild(AccessControlPermissions.AccessControlAreaEmployee.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
             // 门禁人脸识别设备
-            var accessFaceClint = group.AddPermission(AccessControlPermissions.AccessControlFaceClient.Default
+            var accessFaceClient = group.AddPermission(AccessControlPermissions.AccessControlFaceClient.Default
                 , L("Permission:AccessControlFaceClient"), multiTenancySide: MultiTenancySides.Both);
-            accessFaceClint.AddChild(AccessControlPermissions.AccessControlFaceClient.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
-            accessFaceClint.AddChild(AccessControlPermissions.AccessControlFaceClient.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
-            accessFaceClint.AddChild(AccessControlPermissions.AccessControlFaceClient.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
+            accessFaceClient.AddChild(AccessControlPermissions.AccessControlFaceClient.Create, L("Permission:Create"), multiTenancySide: MultiTenancySides.Both);
+            accessFaceClient.AddChild(AccessControlPermissions.AccessControlFaceClient.Update, L("Permission:Update"), multiTenancySide: MultiTenancySides.Both);
+            accessFaceClient.AddChild(AccessControlPermissions.AccessControlFaceClient.Delete, L("Permission:Delete"), multiTenancySide: MultiTenancySides.Both);
 
             // 门禁－通行人员记录
             var accessPersonRecord = group.AddPermission(AccessControlPermissions.AccessPersonRecord.Default
