@@ -19,8 +19,8 @@ namespace Zalvotia.Ics.Gas.Permissions
         /// <returns></returns>
         public async Task<bool> IsEnabledAsync(SimpleStateCheckerContext<PermissionDefinition> context)
         {
-            IFeatureChecker Features = context.ServiceProvider.GetRequiredService<IFeatureChecker>();
-            return await Features.IsEnabledAsync(AccessControlFeatures.EnableModule);
+            IFeatureChecker featureChecker = context.ServiceProvider.GetRequiredService<IFeatureChecker>();
+            return await featureChecker.IsEnabledAsync(AccessControlFeatures.EnableModule);
         }
     }
 }

@@ -11,10 +11,10 @@ namespace Zalvotia.Ics.AccessControl.Permissions
         public override void PostDefine(IPermissionDefinitionContext context)
         {
             var group = context.GetGroup(AccessControlPermissions.GroupName);
-            var isEnable = new AccessControlEnableSimpleStateChecker();
+            var stateChecker = new AccessControlEnableSimpleStateChecker();
             foreach (var permission in group.GetPermissionsWithChildren())
             {
-                permission.StateCheckers.Add(isEnable);
+                permission.StateCheckers.Add(stateChecker);
             }
         }
         public override void Define(IPermissionDefinitionContext context)
